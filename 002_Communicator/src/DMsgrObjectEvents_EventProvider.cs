@@ -1,0 +1,2603 @@
+using System.Collections;
+using System.Runtime.InteropServices;
+using System;
+namespace Communicator
+{
+	/// <summary>
+	/// This class implements the event interface through explicit add_ and remove_ methods, one
+	/// pair per event. Every event shares a single connection point and a single list of sink
+	/// helpers. Each subscribed handler is a separate Advise with its own cookie.
+	/// </summary>
+	internal sealed class DMsgrObjectEvents_EventProvider : DMsgrObjectEvents_Event, IDisposable
+	{
+		/// <summary>
+		/// Set once in the constructor and never cleared here. It is the source from which Init
+		/// finds the connection point each time one is needed.
+		/// </summary>
+		UCOMIConnectionPointContainer
+			m_ConnectionPointContainer;
+
+		/// <summary>
+		/// This holds one sink helper per subscribed handler, across all events. It is null before
+		/// the first add and again after the last remove.
+		/// </summary>
+		ArrayList
+			m_aEventSinkHelpers;
+
+		/// <summary>
+		/// Null means no handler is currently subscribed to any event, and that the connection
+		/// point has not been looked up or has been released.
+		/// </summary>
+		UCOMIConnectionPoint
+			m_ConnectionPoint;
+
+		/// <summary>
+		/// Init is only called from add_ methods, inside the lock, while m_ConnectionPoint is null.
+		/// It fills both m_ConnectionPoint and m_aEventSinkHelpers.
+		/// </summary>
+		private void Init()
+		{
+			UCOMIConnectionPoint
+				pCP = null;
+
+			Guid
+				iid_tmp = new Guid(new byte[] { 0x52, 0xb4, 0x8c, 0x21, 0xb6, 0x20, 0xd2, 0x11, 0x8e, 0x17, 0x00, 0x00, 0xf8, 0x03, 0xa4, 0x46 });
+
+			// The byte array is the IID of the component's outgoing event interface. The sink
+			// helpers passed to Advise later must implement the interface this IID names.
+			m_ConnectionPointContainer.FindConnectionPoint(
+				ref iid_tmp,
+				out pCP);
+
+			m_ConnectionPoint = (UCOMIConnectionPoint)pCP;
+
+			// Each Init starts an empty list, so no helper from an earlier connection survives a
+			// release and re-initialisation.
+			m_aEventSinkHelpers = new ArrayList();
+		}
+		/// <summary>
+		/// This add/remove pair is the pattern every event below repeats. Only the delegate type
+		/// and the helper field that holds it differ.
+		/// </summary>
+		public void add_OnUserRealDeviceStatusChange(DMsgrObjectEvents_OnUserRealDeviceStatusChangeEventHandler h)
+		{
+			// All add_ and remove_ methods lock the same object because they share one helper list
+			// and one connection point. Without the lock, a concurrent add and remove could both
+			// run Init, or index a list another thread is shrinking.
+			lock (this)
+			{
+				// The connection point is looked up lazily, on the first subscription. It is
+				// looked up again after the last handler was removed and released it.
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				// Every subscription gets its own sink helper and its own Advise, so the component
+				// calls each sink separately. If Advise throws, the helper is never added to the
+				// list and no cookie is stored.
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				// The cookie is the only handle Unadvise accepts. Keeping it on the helper lets a
+				// remove_ call disconnect exactly this subscription and no other.
+				helper.m_dwCookie = cookie;
+
+				// Only this one delegate field is set on the new helper. That is how the matching
+				// remove_ method tells its own subscriptions apart from other events' helpers in
+				// the shared list.
+				helper.m_OnUserRealDeviceStatusChangeDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		/// <summary>
+		/// Removes one subscription matching h. If nothing matches, the call changes nothing. A
+		/// null h never matches, since only non-null delegate fields are compared.
+		/// </summary>
+		public void remove_OnUserRealDeviceStatusChange(DMsgrObjectEvents_OnUserRealDeviceStatusChangeEventHandler h)
+		{
+			lock (this)
+			{
+				// This count is taken once, before any removal. It serves both as the loop bound
+				// and as the test for whether this is the last handler.
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					// The one list holds helpers for every event. The null test skips helpers
+					// whose delegate field for this event was never set by an add_ method here.
+					// Matching uses delegate equality, so a handler added twice is advised twice
+					// and needs two removes.
+					if (helper.m_OnUserRealDeviceStatusChangeDelegate != null && helper.m_OnUserRealDeviceStatusChangeDelegate.Equals(h))
+					{
+						// The helper leaves the list before Unadvise. The later Count-based test
+						// therefore reflects the state after this subscription is gone.
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						// sink_count was read before RemoveAt, so a value of 1 means the list has
+						// just become empty. For example, after two adds the count is 2. The first
+						// remove leaves the connection point in place, and the second remove sees
+						// 1 and releases it.
+						if (sink_count == 1)
+						{
+							// This drops the reference that Init obtained through
+							// FindConnectionPoint. The container reference from the constructor is
+							// kept, so a later add_ can find the connection point again.
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							// m_ConnectionPoint and m_aEventSinkHelpers are cleared together and
+							// set together in Init. The next add_ call sees the null connection
+							// point and looks it up again with a fresh, empty list.
+							m_aEventSinkHelpers = null;
+						}
+
+						// Leaving the loop here is required, not just a shortcut. After RemoveAt
+						// the list is one shorter than sink_count, so running on could index past
+						// its end. It also means only the first matching helper is removed per
+						// call.
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnUserCalendarDataChange(DMsgrObjectEvents_OnUserCalendarDataChangeEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnUserCalendarDataChangeDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnUserCalendarDataChange(DMsgrObjectEvents_OnUserCalendarDataChangeEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnUserCalendarDataChangeDelegate != null && helper.m_OnUserCalendarDataChangeDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnUserPresenceNoteChange(DMsgrObjectEvents_OnUserPresenceNoteChangeEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnUserPresenceNoteChangeDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnUserPresenceNoteChange(DMsgrObjectEvents_OnUserPresenceNoteChangeEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnUserPresenceNoteChangeDelegate != null && helper.m_OnUserPresenceNoteChangeDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnContactStoreInfoChanged(DMsgrObjectEvents_OnContactStoreInfoChangedEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnContactStoreInfoChangedDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnContactStoreInfoChanged(DMsgrObjectEvents_OnContactStoreInfoChangedEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnContactStoreInfoChangedDelegate != null && helper.m_OnContactStoreInfoChangedDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnContactsAndGroupsLoadCompleted(DMsgrObjectEvents_OnContactsAndGroupsLoadCompletedEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnContactsAndGroupsLoadCompletedDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnContactsAndGroupsLoadCompleted(DMsgrObjectEvents_OnContactsAndGroupsLoadCompletedEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnContactsAndGroupsLoadCompletedDelegate != null && helper.m_OnContactsAndGroupsLoadCompletedDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnUserPresenceDBInfoChange(DMsgrObjectEvents_OnUserPresenceDBInfoChangeEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnUserPresenceDBInfoChangeDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnUserPresenceDBInfoChange(DMsgrObjectEvents_OnUserPresenceDBInfoChangeEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnUserPresenceDBInfoChangeDelegate != null && helper.m_OnUserPresenceDBInfoChangeDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnNotificationReceived(DMsgrObjectEvents_OnNotificationReceivedEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnNotificationReceivedDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnNotificationReceived(DMsgrObjectEvents_OnNotificationReceivedEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnNotificationReceivedDelegate != null && helper.m_OnNotificationReceivedDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnBuddyPropertyChangeResult(DMsgrObjectEvents_OnBuddyPropertyChangeResultEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnBuddyPropertyChangeResultDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnBuddyPropertyChangeResult(DMsgrObjectEvents_OnBuddyPropertyChangeResultEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnBuddyPropertyChangeResultDelegate != null && helper.m_OnBuddyPropertyChangeResultDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnLocalPropertyChangeResult(DMsgrObjectEvents_OnLocalPropertyChangeResultEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnLocalPropertyChangeResultDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnLocalPropertyChangeResult(DMsgrObjectEvents_OnLocalPropertyChangeResultEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnLocalPropertyChangeResultDelegate != null && helper.m_OnLocalPropertyChangeResultDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnFileTransferStatusChange(DMsgrObjectEvents_OnFileTransferStatusChangeEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnFileTransferStatusChangeDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnFileTransferStatusChange(DMsgrObjectEvents_OnFileTransferStatusChangeEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnFileTransferStatusChangeDelegate != null && helper.m_OnFileTransferStatusChangeDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnFileTransferCancelled(DMsgrObjectEvents_OnFileTransferCancelledEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnFileTransferCancelledDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnFileTransferCancelled(DMsgrObjectEvents_OnFileTransferCancelledEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnFileTransferCancelledDelegate != null && helper.m_OnFileTransferCancelledDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnFileTransferInviteCancelled(DMsgrObjectEvents_OnFileTransferInviteCancelledEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnFileTransferInviteCancelledDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnFileTransferInviteCancelled(DMsgrObjectEvents_OnFileTransferInviteCancelledEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnFileTransferInviteCancelledDelegate != null && helper.m_OnFileTransferInviteCancelledDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnFileTransferInviteAccepted(DMsgrObjectEvents_OnFileTransferInviteAcceptedEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnFileTransferInviteAcceptedDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnFileTransferInviteAccepted(DMsgrObjectEvents_OnFileTransferInviteAcceptedEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnFileTransferInviteAcceptedDelegate != null && helper.m_OnFileTransferInviteAcceptedDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnFileTransferInviteReceived(DMsgrObjectEvents_OnFileTransferInviteReceivedEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnFileTransferInviteReceivedDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnFileTransferInviteReceived(DMsgrObjectEvents_OnFileTransferInviteReceivedEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnFileTransferInviteReceivedDelegate != null && helper.m_OnFileTransferInviteReceivedDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnTrustChanged(DMsgrObjectEvents_OnTrustChangedEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnTrustChangedDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnTrustChanged(DMsgrObjectEvents_OnTrustChangedEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnTrustChangedDelegate != null && helper.m_OnTrustChangedDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnRequestURLPostResult(DMsgrObjectEvents_OnRequestURLPostResultEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnRequestURLPostResultDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnRequestURLPostResult(DMsgrObjectEvents_OnRequestURLPostResultEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnRequestURLPostResultDelegate != null && helper.m_OnRequestURLPostResultDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnUnreadEmailChanged(DMsgrObjectEvents_OnUnreadEmailChangedEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnUnreadEmailChangedDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnUnreadEmailChanged(DMsgrObjectEvents_OnUnreadEmailChangedEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnUnreadEmailChangedDelegate != null && helper.m_OnUnreadEmailChangedDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnAppShutdown(DMsgrObjectEvents_OnAppShutdownEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnAppShutdownDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnAppShutdown(DMsgrObjectEvents_OnAppShutdownEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnAppShutdownDelegate != null && helper.m_OnAppShutdownDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnPrimaryServiceChanged(DMsgrObjectEvents_OnPrimaryServiceChangedEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnPrimaryServiceChangedDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnPrimaryServiceChanged(DMsgrObjectEvents_OnPrimaryServiceChangedEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnPrimaryServiceChangedDelegate != null && helper.m_OnPrimaryServiceChangedDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnInviteUser(DMsgrObjectEvents_OnInviteUserEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnInviteUserDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnInviteUser(DMsgrObjectEvents_OnInviteUserEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnInviteUserDelegate != null && helper.m_OnInviteUserDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnNewSessionRequest(DMsgrObjectEvents_OnNewSessionRequestEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnNewSessionRequestDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnNewSessionRequest(DMsgrObjectEvents_OnNewSessionRequestEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnNewSessionRequestDelegate != null && helper.m_OnNewSessionRequestDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnUserDropped(DMsgrObjectEvents_OnUserDroppedEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnUserDroppedDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnUserDropped(DMsgrObjectEvents_OnUserDroppedEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnUserDroppedDelegate != null && helper.m_OnUserDroppedDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnUserLeave(DMsgrObjectEvents_OnUserLeaveEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnUserLeaveDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnUserLeave(DMsgrObjectEvents_OnUserLeaveEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnUserLeaveDelegate != null && helper.m_OnUserLeaveDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnUserJoin(DMsgrObjectEvents_OnUserJoinEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnUserJoinDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnUserJoin(DMsgrObjectEvents_OnUserJoinEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnUserJoinDelegate != null && helper.m_OnUserJoinDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnSessionStateChange(DMsgrObjectEvents_OnSessionStateChangeEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnSessionStateChangeDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnSessionStateChange(DMsgrObjectEvents_OnSessionStateChangeEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnSessionStateChangeDelegate != null && helper.m_OnSessionStateChangeDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnRequestURLResult(DMsgrObjectEvents_OnRequestURLResultEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnRequestURLResultDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnRequestURLResult(DMsgrObjectEvents_OnRequestURLResultEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnRequestURLResultDelegate != null && helper.m_OnRequestURLResultDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnInviteMailResult(DMsgrObjectEvents_OnInviteMailResultEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnInviteMailResultDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnInviteMailResult(DMsgrObjectEvents_OnInviteMailResultEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnInviteMailResultDelegate != null && helper.m_OnInviteMailResultDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnFindResult(DMsgrObjectEvents_OnFindResultEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnFindResultDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnFindResult(DMsgrObjectEvents_OnFindResultEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnFindResultDelegate != null && helper.m_OnFindResultDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnNewerClientAvailable(DMsgrObjectEvents_OnNewerClientAvailableEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnNewerClientAvailableDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnNewerClientAvailable(DMsgrObjectEvents_OnNewerClientAvailableEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnNewerClientAvailableDelegate != null && helper.m_OnNewerClientAvailableDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnSendResult(DMsgrObjectEvents_OnSendResultEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnSendResultDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnSendResult(DMsgrObjectEvents_OnSendResultEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnSendResultDelegate != null && helper.m_OnSendResultDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnAppInviteCancelled(DMsgrObjectEvents_OnAppInviteCancelledEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnAppInviteCancelledDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnAppInviteCancelled(DMsgrObjectEvents_OnAppInviteCancelledEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnAppInviteCancelledDelegate != null && helper.m_OnAppInviteCancelledDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnAppInviteAccepted(DMsgrObjectEvents_OnAppInviteAcceptedEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnAppInviteAcceptedDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnAppInviteAccepted(DMsgrObjectEvents_OnAppInviteAcceptedEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnAppInviteAcceptedDelegate != null && helper.m_OnAppInviteAcceptedDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnAppInviteReceived(DMsgrObjectEvents_OnAppInviteReceivedEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnAppInviteReceivedDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnAppInviteReceived(DMsgrObjectEvents_OnAppInviteReceivedEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnAppInviteReceivedDelegate != null && helper.m_OnAppInviteReceivedDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnLocalStateChangeResult(DMsgrObjectEvents_OnLocalStateChangeResultEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnLocalStateChangeResultDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnLocalStateChangeResult(DMsgrObjectEvents_OnLocalStateChangeResultEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnLocalStateChangeResultDelegate != null && helper.m_OnLocalStateChangeResultDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnLocalFriendlyNameChangeResult(DMsgrObjectEvents_OnLocalFriendlyNameChangeResultEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnLocalFriendlyNameChangeResultDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnLocalFriendlyNameChangeResult(DMsgrObjectEvents_OnLocalFriendlyNameChangeResultEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnLocalFriendlyNameChangeResultDelegate != null && helper.m_OnLocalFriendlyNameChangeResultDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnSPMessageReceived(DMsgrObjectEvents_OnSPMessageReceivedEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnSPMessageReceivedDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnSPMessageReceived(DMsgrObjectEvents_OnSPMessageReceivedEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnSPMessageReceivedDelegate != null && helper.m_OnSPMessageReceivedDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnTextReceived(DMsgrObjectEvents_OnTextReceivedEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnTextReceivedDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnTextReceived(DMsgrObjectEvents_OnTextReceivedEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnTextReceivedDelegate != null && helper.m_OnTextReceivedDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnUserStateChanged(DMsgrObjectEvents_OnUserStateChangedEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnUserStateChangedDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnUserStateChanged(DMsgrObjectEvents_OnUserStateChangedEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnUserStateChangedDelegate != null && helper.m_OnUserStateChangedDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnUserFriendlyNameChangeResult(DMsgrObjectEvents_OnUserFriendlyNameChangeResultEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnUserFriendlyNameChangeResultDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnUserFriendlyNameChangeResult(DMsgrObjectEvents_OnUserFriendlyNameChangeResultEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnUserFriendlyNameChangeResultDelegate != null && helper.m_OnUserFriendlyNameChangeResultDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnPromptChangeResult(DMsgrObjectEvents_OnPromptChangeResultEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnPromptChangeResultDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnPromptChangeResult(DMsgrObjectEvents_OnPromptChangeResultEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnPromptChangeResultDelegate != null && helper.m_OnPromptChangeResultDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnMessagePrivacyChangeResult(DMsgrObjectEvents_OnMessagePrivacyChangeResultEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnMessagePrivacyChangeResultDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnMessagePrivacyChangeResult(DMsgrObjectEvents_OnMessagePrivacyChangeResultEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnMessagePrivacyChangeResultDelegate != null && helper.m_OnMessagePrivacyChangeResultDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnListRemoveResult(DMsgrObjectEvents_OnListRemoveResultEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnListRemoveResultDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnListRemoveResult(DMsgrObjectEvents_OnListRemoveResultEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnListRemoveResultDelegate != null && helper.m_OnListRemoveResultDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnListAddResult(DMsgrObjectEvents_OnListAddResultEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnListAddResultDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnListAddResult(DMsgrObjectEvents_OnListAddResultEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnListAddResultDelegate != null && helper.m_OnListAddResultDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnServiceLogoff(DMsgrObjectEvents_OnServiceLogoffEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnServiceLogoffDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnServiceLogoff(DMsgrObjectEvents_OnServiceLogoffEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnServiceLogoffDelegate != null && helper.m_OnServiceLogoffDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnLogoff(DMsgrObjectEvents_OnLogoffEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnLogoffDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnLogoff(DMsgrObjectEvents_OnLogoffEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnLogoffDelegate != null && helper.m_OnLogoffDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnLogonResult(DMsgrObjectEvents_OnLogonResultEventHandler h)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				DMsgrObjectEvents_SinkHelper
+					helper = new DMsgrObjectEvents_SinkHelper();
+
+				int
+					cookie;
+
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+
+				helper.m_OnLogonResultDelegate = h;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnLogonResult(DMsgrObjectEvents_OnLogonResultEventHandler h)
+		{
+			lock (this)
+			{
+				int
+					sink_count = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < sink_count; i++)
+				{
+					DMsgrObjectEvents_SinkHelper
+						helper = (DMsgrObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+					if (helper.m_OnLogonResultDelegate != null && helper.m_OnLogonResultDelegate.Equals(h))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+						if (sink_count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+
+
+		/// <summary>
+		/// The object passed in must be castable to UCOMIConnectionPointContainer, or the cast
+		/// throws InvalidCastException. No connection is made here; that waits for the first add_
+		/// call.
+		/// </summary>
+		public DMsgrObjectEvents_EventProvider(Object o)
+		{
+			m_ConnectionPointContainer = (UCOMIConnectionPointContainer)o;
+		}
+
+		public void Dispose()
+		{
+			Finalize();
+			GC.SuppressFinalize(this);
+		}
+	}
+}
