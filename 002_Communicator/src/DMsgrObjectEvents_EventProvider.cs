@@ -2583,6 +2583,270 @@ namespace Communicator
 			}
 		}
 
+		/// <summary>
+		/// The events of DMsgrObjectEvents_Event, each handed on to its add_ and remove_ method
+		/// above.
+		/// </summary>
+		event DMsgrObjectEvents_OnLogonResultEventHandler DMsgrObjectEvents_Event.OnLogonResult
+		{
+			add { add_OnLogonResult(value); }
+			remove { remove_OnLogonResult(value); }
+		}
+		event DMsgrObjectEvents_OnLogoffEventHandler DMsgrObjectEvents_Event.OnLogoff
+		{
+			add { add_OnLogoff(value); }
+			remove { remove_OnLogoff(value); }
+		}
+		event DMsgrObjectEvents_OnServiceLogoffEventHandler DMsgrObjectEvents_Event.OnServiceLogoff
+		{
+			add { add_OnServiceLogoff(value); }
+			remove { remove_OnServiceLogoff(value); }
+		}
+		event DMsgrObjectEvents_OnListAddResultEventHandler DMsgrObjectEvents_Event.OnListAddResult
+		{
+			add { add_OnListAddResult(value); }
+			remove { remove_OnListAddResult(value); }
+		}
+		event DMsgrObjectEvents_OnListRemoveResultEventHandler DMsgrObjectEvents_Event.OnListRemoveResult
+		{
+			add { add_OnListRemoveResult(value); }
+			remove { remove_OnListRemoveResult(value); }
+		}
+		event DMsgrObjectEvents_OnMessagePrivacyChangeResultEventHandler DMsgrObjectEvents_Event.OnMessagePrivacyChangeResult
+		{
+			add { add_OnMessagePrivacyChangeResult(value); }
+			remove { remove_OnMessagePrivacyChangeResult(value); }
+		}
+		event DMsgrObjectEvents_OnPromptChangeResultEventHandler DMsgrObjectEvents_Event.OnPromptChangeResult
+		{
+			add { add_OnPromptChangeResult(value); }
+			remove { remove_OnPromptChangeResult(value); }
+		}
+		event DMsgrObjectEvents_OnUserFriendlyNameChangeResultEventHandler DMsgrObjectEvents_Event.OnUserFriendlyNameChangeResult
+		{
+			add { add_OnUserFriendlyNameChangeResult(value); }
+			remove { remove_OnUserFriendlyNameChangeResult(value); }
+		}
+		event DMsgrObjectEvents_OnUserStateChangedEventHandler DMsgrObjectEvents_Event.OnUserStateChanged
+		{
+			add { add_OnUserStateChanged(value); }
+			remove { remove_OnUserStateChanged(value); }
+		}
+		event DMsgrObjectEvents_OnTextReceivedEventHandler DMsgrObjectEvents_Event.OnTextReceived
+		{
+			add { add_OnTextReceived(value); }
+			remove { remove_OnTextReceived(value); }
+		}
+		event DMsgrObjectEvents_OnSPMessageReceivedEventHandler DMsgrObjectEvents_Event.OnSPMessageReceived
+		{
+			add { add_OnSPMessageReceived(value); }
+			remove { remove_OnSPMessageReceived(value); }
+		}
+		event DMsgrObjectEvents_OnLocalFriendlyNameChangeResultEventHandler DMsgrObjectEvents_Event.OnLocalFriendlyNameChangeResult
+		{
+			add { add_OnLocalFriendlyNameChangeResult(value); }
+			remove { remove_OnLocalFriendlyNameChangeResult(value); }
+		}
+		event DMsgrObjectEvents_OnLocalStateChangeResultEventHandler DMsgrObjectEvents_Event.OnLocalStateChangeResult
+		{
+			add { add_OnLocalStateChangeResult(value); }
+			remove { remove_OnLocalStateChangeResult(value); }
+		}
+		event DMsgrObjectEvents_OnAppInviteReceivedEventHandler DMsgrObjectEvents_Event.OnAppInviteReceived
+		{
+			add { add_OnAppInviteReceived(value); }
+			remove { remove_OnAppInviteReceived(value); }
+		}
+		event DMsgrObjectEvents_OnAppInviteAcceptedEventHandler DMsgrObjectEvents_Event.OnAppInviteAccepted
+		{
+			add { add_OnAppInviteAccepted(value); }
+			remove { remove_OnAppInviteAccepted(value); }
+		}
+		event DMsgrObjectEvents_OnAppInviteCancelledEventHandler DMsgrObjectEvents_Event.OnAppInviteCancelled
+		{
+			add { add_OnAppInviteCancelled(value); }
+			remove { remove_OnAppInviteCancelled(value); }
+		}
+		event DMsgrObjectEvents_OnSendResultEventHandler DMsgrObjectEvents_Event.OnSendResult
+		{
+			add { add_OnSendResult(value); }
+			remove { remove_OnSendResult(value); }
+		}
+		event DMsgrObjectEvents_OnNewerClientAvailableEventHandler DMsgrObjectEvents_Event.OnNewerClientAvailable
+		{
+			add { add_OnNewerClientAvailable(value); }
+			remove { remove_OnNewerClientAvailable(value); }
+		}
+		event DMsgrObjectEvents_OnFindResultEventHandler DMsgrObjectEvents_Event.OnFindResult
+		{
+			add { add_OnFindResult(value); }
+			remove { remove_OnFindResult(value); }
+		}
+		event DMsgrObjectEvents_OnInviteMailResultEventHandler DMsgrObjectEvents_Event.OnInviteMailResult
+		{
+			add { add_OnInviteMailResult(value); }
+			remove { remove_OnInviteMailResult(value); }
+		}
+		event DMsgrObjectEvents_OnRequestURLResultEventHandler DMsgrObjectEvents_Event.OnRequestURLResult
+		{
+			add { add_OnRequestURLResult(value); }
+			remove { remove_OnRequestURLResult(value); }
+		}
+		event DMsgrObjectEvents_OnSessionStateChangeEventHandler DMsgrObjectEvents_Event.OnSessionStateChange
+		{
+			add { add_OnSessionStateChange(value); }
+			remove { remove_OnSessionStateChange(value); }
+		}
+		event DMsgrObjectEvents_OnUserJoinEventHandler DMsgrObjectEvents_Event.OnUserJoin
+		{
+			add { add_OnUserJoin(value); }
+			remove { remove_OnUserJoin(value); }
+		}
+		event DMsgrObjectEvents_OnUserLeaveEventHandler DMsgrObjectEvents_Event.OnUserLeave
+		{
+			add { add_OnUserLeave(value); }
+			remove { remove_OnUserLeave(value); }
+		}
+		event DMsgrObjectEvents_OnUserDroppedEventHandler DMsgrObjectEvents_Event.OnUserDropped
+		{
+			add { add_OnUserDropped(value); }
+			remove { remove_OnUserDropped(value); }
+		}
+		event DMsgrObjectEvents_OnNewSessionRequestEventHandler DMsgrObjectEvents_Event.OnNewSessionRequest
+		{
+			add { add_OnNewSessionRequest(value); }
+			remove { remove_OnNewSessionRequest(value); }
+		}
+		event DMsgrObjectEvents_OnInviteUserEventHandler DMsgrObjectEvents_Event.OnInviteUser
+		{
+			add { add_OnInviteUser(value); }
+			remove { remove_OnInviteUser(value); }
+		}
+		event DMsgrObjectEvents_OnPrimaryServiceChangedEventHandler DMsgrObjectEvents_Event.OnPrimaryServiceChanged
+		{
+			add { add_OnPrimaryServiceChanged(value); }
+			remove { remove_OnPrimaryServiceChanged(value); }
+		}
+		event DMsgrObjectEvents_OnAppShutdownEventHandler DMsgrObjectEvents_Event.OnAppShutdown
+		{
+			add { add_OnAppShutdown(value); }
+			remove { remove_OnAppShutdown(value); }
+		}
+		event DMsgrObjectEvents_OnUnreadEmailChangedEventHandler DMsgrObjectEvents_Event.OnUnreadEmailChanged
+		{
+			add { add_OnUnreadEmailChanged(value); }
+			remove { remove_OnUnreadEmailChanged(value); }
+		}
+		event DMsgrObjectEvents_OnRequestURLPostResultEventHandler DMsgrObjectEvents_Event.OnRequestURLPostResult
+		{
+			add { add_OnRequestURLPostResult(value); }
+			remove { remove_OnRequestURLPostResult(value); }
+		}
+		event DMsgrObjectEvents_OnTrustChangedEventHandler DMsgrObjectEvents_Event.OnTrustChanged
+		{
+			add { add_OnTrustChanged(value); }
+			remove { remove_OnTrustChanged(value); }
+		}
+		event DMsgrObjectEvents_OnFileTransferInviteReceivedEventHandler DMsgrObjectEvents_Event.OnFileTransferInviteReceived
+		{
+			add { add_OnFileTransferInviteReceived(value); }
+			remove { remove_OnFileTransferInviteReceived(value); }
+		}
+		event DMsgrObjectEvents_OnFileTransferInviteAcceptedEventHandler DMsgrObjectEvents_Event.OnFileTransferInviteAccepted
+		{
+			add { add_OnFileTransferInviteAccepted(value); }
+			remove { remove_OnFileTransferInviteAccepted(value); }
+		}
+		event DMsgrObjectEvents_OnFileTransferInviteCancelledEventHandler DMsgrObjectEvents_Event.OnFileTransferInviteCancelled
+		{
+			add { add_OnFileTransferInviteCancelled(value); }
+			remove { remove_OnFileTransferInviteCancelled(value); }
+		}
+		event DMsgrObjectEvents_OnFileTransferCancelledEventHandler DMsgrObjectEvents_Event.OnFileTransferCancelled
+		{
+			add { add_OnFileTransferCancelled(value); }
+			remove { remove_OnFileTransferCancelled(value); }
+		}
+		event DMsgrObjectEvents_OnFileTransferStatusChangeEventHandler DMsgrObjectEvents_Event.OnFileTransferStatusChange
+		{
+			add { add_OnFileTransferStatusChange(value); }
+			remove { remove_OnFileTransferStatusChange(value); }
+		}
+		event DMsgrObjectEvents_OnLocalPropertyChangeResultEventHandler DMsgrObjectEvents_Event.OnLocalPropertyChangeResult
+		{
+			add { add_OnLocalPropertyChangeResult(value); }
+			remove { remove_OnLocalPropertyChangeResult(value); }
+		}
+		event DMsgrObjectEvents_OnBuddyPropertyChangeResultEventHandler DMsgrObjectEvents_Event.OnBuddyPropertyChangeResult
+		{
+			add { add_OnBuddyPropertyChangeResult(value); }
+			remove { remove_OnBuddyPropertyChangeResult(value); }
+		}
+		event DMsgrObjectEvents_OnNotificationReceivedEventHandler DMsgrObjectEvents_Event.OnNotificationReceived
+		{
+			add { add_OnNotificationReceived(value); }
+			remove { remove_OnNotificationReceived(value); }
+		}
+		event DMsgrObjectEvents_OnUserPresenceDBInfoChangeEventHandler DMsgrObjectEvents_Event.OnUserPresenceDBInfoChange
+		{
+			add { add_OnUserPresenceDBInfoChange(value); }
+			remove { remove_OnUserPresenceDBInfoChange(value); }
+		}
+		event DMsgrObjectEvents_OnContactsAndGroupsLoadCompletedEventHandler DMsgrObjectEvents_Event.OnContactsAndGroupsLoadCompleted
+		{
+			add { add_OnContactsAndGroupsLoadCompleted(value); }
+			remove { remove_OnContactsAndGroupsLoadCompleted(value); }
+		}
+		event DMsgrObjectEvents_OnContactStoreInfoChangedEventHandler DMsgrObjectEvents_Event.OnContactStoreInfoChanged
+		{
+			add { add_OnContactStoreInfoChanged(value); }
+			remove { remove_OnContactStoreInfoChanged(value); }
+		}
+		event DMsgrObjectEvents_OnUserPresenceNoteChangeEventHandler DMsgrObjectEvents_Event.OnUserPresenceNoteChange
+		{
+			add { add_OnUserPresenceNoteChange(value); }
+			remove { remove_OnUserPresenceNoteChange(value); }
+		}
+		event DMsgrObjectEvents_OnUserCalendarDataChangeEventHandler DMsgrObjectEvents_Event.OnUserCalendarDataChange
+		{
+			add { add_OnUserCalendarDataChange(value); }
+			remove { remove_OnUserCalendarDataChange(value); }
+		}
+		event DMsgrObjectEvents_OnUserRealDeviceStatusChangeEventHandler DMsgrObjectEvents_Event.OnUserRealDeviceStatusChange
+		{
+			add { add_OnUserRealDeviceStatusChange(value); }
+			remove { remove_OnUserRealDeviceStatusChange(value); }
+		}
+
+		/// <summary>
+		/// A provider dropped with handlers still subscribed disconnects them here.
+		/// </summary>
+		~DMsgrObjectEvents_EventProvider()
+		{
+			Cleanup();
+		}
+
+		/// <summary>
+		/// Unadvises every sink helper still listed and releases the connection point, as a remove_
+		/// method does for one helper. With no handler subscribed there is nothing to release.
+		/// </summary>
+		private void Cleanup()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					return;
+
+				foreach (DMsgrObjectEvents_SinkHelper helper in m_aEventSinkHelpers)
+					m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+				Marshal.ReleaseComObject(m_ConnectionPoint);
+
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
 
 		/// <summary>
 		/// The object passed in must be castable to UCOMIConnectionPointContainer, or the cast
@@ -2596,7 +2860,7 @@ namespace Communicator
 
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -521,4 +521,32 @@ namespace Communicator
         MURLTYPE_MAX_NUM_URL = 13,
     }
 
+    /// <summary>
+    /// These types only carry values across COM as parameters and properties; no member of them
+    /// is named here, so they declare none.
+    /// </summary>
+    public enum SSTATE
+    {
+    }
+
+    public enum RTC_PRESENCE_DEVICE_STATUS
+    {
+    }
+
+    public enum RTC_PRESENCE_SET_TYPE
+    {
+    }
+
+    public enum RTC_PRESENCE_VALID_WITH
+    {
+    }
+
+    public enum RTC_TERMINATE_REASON
+    {
+    }
+
+    public enum PHONE_STATUS
+    {
+    }
+
 }

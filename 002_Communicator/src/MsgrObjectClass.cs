@@ -321,5 +321,56 @@ namespace Communicator
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void ClearPresencePhoneNumbers([In] bool bPublish = false);
+
+        /// <summary>
+        /// The events of DMsgrObjectEvents_Event. The runtime hands each subscription to
+        /// DMsgrObjectEvents_EventProvider, named by that interface's ComEventInterface.
+        /// </summary>
+        public virtual extern event DMsgrObjectEvents_OnLogonResultEventHandler OnLogonResult;
+        public virtual extern event DMsgrObjectEvents_OnLogoffEventHandler OnLogoff;
+        public virtual extern event DMsgrObjectEvents_OnServiceLogoffEventHandler OnServiceLogoff;
+        public virtual extern event DMsgrObjectEvents_OnListAddResultEventHandler OnListAddResult;
+        public virtual extern event DMsgrObjectEvents_OnListRemoveResultEventHandler OnListRemoveResult;
+        public virtual extern event DMsgrObjectEvents_OnMessagePrivacyChangeResultEventHandler OnMessagePrivacyChangeResult;
+        public virtual extern event DMsgrObjectEvents_OnPromptChangeResultEventHandler OnPromptChangeResult;
+        public virtual extern event DMsgrObjectEvents_OnUserFriendlyNameChangeResultEventHandler OnUserFriendlyNameChangeResult;
+        public virtual extern event DMsgrObjectEvents_OnUserStateChangedEventHandler OnUserStateChanged;
+        public virtual extern event DMsgrObjectEvents_OnTextReceivedEventHandler OnTextReceived;
+        public virtual extern event DMsgrObjectEvents_OnSPMessageReceivedEventHandler OnSPMessageReceived;
+        public virtual extern event DMsgrObjectEvents_OnLocalFriendlyNameChangeResultEventHandler OnLocalFriendlyNameChangeResult;
+        public virtual extern event DMsgrObjectEvents_OnLocalStateChangeResultEventHandler OnLocalStateChangeResult;
+        public virtual extern event DMsgrObjectEvents_OnAppInviteReceivedEventHandler OnAppInviteReceived;
+        public virtual extern event DMsgrObjectEvents_OnAppInviteAcceptedEventHandler OnAppInviteAccepted;
+        public virtual extern event DMsgrObjectEvents_OnAppInviteCancelledEventHandler OnAppInviteCancelled;
+        public virtual extern event DMsgrObjectEvents_OnSendResultEventHandler OnSendResult;
+        public virtual extern event DMsgrObjectEvents_OnNewerClientAvailableEventHandler OnNewerClientAvailable;
+        public virtual extern event DMsgrObjectEvents_OnFindResultEventHandler OnFindResult;
+        public virtual extern event DMsgrObjectEvents_OnInviteMailResultEventHandler OnInviteMailResult;
+        public virtual extern event DMsgrObjectEvents_OnRequestURLResultEventHandler OnRequestURLResult;
+        public virtual extern event DMsgrObjectEvents_OnSessionStateChangeEventHandler OnSessionStateChange;
+        public virtual extern event DMsgrObjectEvents_OnUserJoinEventHandler OnUserJoin;
+        public virtual extern event DMsgrObjectEvents_OnUserLeaveEventHandler OnUserLeave;
+        public virtual extern event DMsgrObjectEvents_OnUserDroppedEventHandler OnUserDropped;
+        public virtual extern event DMsgrObjectEvents_OnNewSessionRequestEventHandler OnNewSessionRequest;
+        public virtual extern event DMsgrObjectEvents_OnInviteUserEventHandler OnInviteUser;
+        public virtual extern event DMsgrObjectEvents_OnPrimaryServiceChangedEventHandler OnPrimaryServiceChanged;
+        public virtual extern event DMsgrObjectEvents_OnAppShutdownEventHandler OnAppShutdown;
+        public virtual extern event DMsgrObjectEvents_OnUnreadEmailChangedEventHandler OnUnreadEmailChanged;
+        public virtual extern event DMsgrObjectEvents_OnRequestURLPostResultEventHandler OnRequestURLPostResult;
+        public virtual extern event DMsgrObjectEvents_OnTrustChangedEventHandler OnTrustChanged;
+        public virtual extern event DMsgrObjectEvents_OnFileTransferInviteReceivedEventHandler OnFileTransferInviteReceived;
+        public virtual extern event DMsgrObjectEvents_OnFileTransferInviteAcceptedEventHandler OnFileTransferInviteAccepted;
+        public virtual extern event DMsgrObjectEvents_OnFileTransferInviteCancelledEventHandler OnFileTransferInviteCancelled;
+        public virtual extern event DMsgrObjectEvents_OnFileTransferCancelledEventHandler OnFileTransferCancelled;
+        public virtual extern event DMsgrObjectEvents_OnFileTransferStatusChangeEventHandler OnFileTransferStatusChange;
+        public virtual extern event DMsgrObjectEvents_OnLocalPropertyChangeResultEventHandler OnLocalPropertyChangeResult;
+        public virtual extern event DMsgrObjectEvents_OnBuddyPropertyChangeResultEventHandler OnBuddyPropertyChangeResult;
+        public virtual extern event DMsgrObjectEvents_OnNotificationReceivedEventHandler OnNotificationReceived;
+        public virtual extern event DMsgrObjectEvents_OnUserPresenceDBInfoChangeEventHandler OnUserPresenceDBInfoChange;
+        public virtual extern event DMsgrObjectEvents_OnContactsAndGroupsLoadCompletedEventHandler OnContactsAndGroupsLoadCompleted;
+        public virtual extern event DMsgrObjectEvents_OnContactStoreInfoChangedEventHandler OnContactStoreInfoChanged;
+        public virtual extern event DMsgrObjectEvents_OnUserPresenceNoteChangeEventHandler OnUserPresenceNoteChange;
+        public virtual extern event DMsgrObjectEvents_OnUserCalendarDataChangeEventHandler OnUserCalendarDataChange;
+        public virtual extern event DMsgrObjectEvents_OnUserRealDeviceStatusChangeEventHandler OnUserRealDeviceStatusChange;
     }
 }

@@ -8,20 +8,16 @@ namespace CommunicatorPrivate
     using System.Runtime.InteropServices;
 
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void DMsgrSessionEvents_OnStateChangedEventHandler([In, ComAliasName("CommunicatorPrivate.SESSION_STATE")] SESSION_STATE prevState);
     /// <summary>
     /// Delegates carry the same parameters as the matching event members; a delegate that differs
     /// from its member will not bind to that event.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void DMsgrSessionEvents_BeforeAppLaunchEventHandler([In, Out] ref sbyte pfEnableDefault);
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void DMsgrSessionEvents_OnSendErrorEventHandler([In] int hr);
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void DMsgrSessionEvents_OnReadyToLaunchEventHandler();
 
@@ -70,17 +66,13 @@ namespace CommunicatorPrivate
     /// <summary>
     /// fSucceed is a one-byte boolean flag, where zero means false.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void DMsgrSessionManagerEvents_OnLockResultEventHandler([In] int lCookie, [In] sbyte fSucceed);
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void DMsgrSessionManagerEvents_OnLockEnableEventHandler([In] sbyte fEnable);
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void DMsgrSessionManagerEvents_OnAppShutdownEventHandler();
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void DMsgrSessionManagerEvents_OnInvitationEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object pSession, [In, MarshalAs(UnmanagedType.BStr)] string bstrAppData, [In, Out] ref sbyte pfHandled);
 
     /// <summary>
@@ -204,6 +196,39 @@ namespace CommunicatorPrivate
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x561)]
         void AddContact([In, MarshalAs(UnmanagedType.BStr)] string bstrSiginName, [In, MarshalAs(UnmanagedType.Struct)] object vService);
+    }
+
+    /// <summary>
+    /// Class interfaces of the coclasses above: each is the coclass's default interface with its
+    /// events, and CoClass lets a caller create the coclass through it.
+    /// </summary>
+    [ComImport, Guid("7C95459B-C8E7-4605-B641-45EB06866659"), CoClass(typeof(MessengerPrivClass))]
+    public interface MessengerPriv : IMessengerPrivate, DMessengerPrivateEvents_Event
+    {
+    }
+
+    [ComImport, Guid("7C95459B-C8E7-4605-B641-45EB06866659"), CoClass(typeof(MessengerPrivNativeClass))]
+    public interface MessengerPrivNative : IMessengerPrivate, DMessengerPrivateEvents_Event
+    {
+    }
+
+    [ComImport, Guid("42D7CAFC-0167-4941-A5D8-9FD7F104C41A"), CoClass(typeof(MsgrSessionClass))]
+    public interface MsgrSession : IMsgrSession, DMsgrSessionEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// The .NET event interfaces of the coclasses' event sources; no event of them is used here, so
+    /// they declare none.
+    /// </summary>
+    [ComVisible(false)]
+    public interface DMessengerPrivateEvents_Event
+    {
+    }
+
+    [ComVisible(false)]
+    public interface DMsgrSessionEvents_Event
+    {
     }
 
 }
