@@ -289,9 +289,9 @@ namespace contacts
 
                 // check trial limit
                 iContactCount++;
-                // The count is incremented after each add and compared with ">", so with iTrialMax
-                // 2 three contacts are added before the loop stops.
-                if (iContactCount > iTrialMax)
+                // The count is incremented after each add and compared with ">=", so the loop stops
+                // once iTrialMax contacts are added.
+                if (iContactCount >= iTrialMax)
                 {
                     Console.WriteLine("You have reached the maximum usage of this trial version");
                     break;

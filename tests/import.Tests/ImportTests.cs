@@ -18,5 +18,79 @@ namespace contacts.Tests
             Assert.Contains("contact added: bob@corp.example.com", run.Output);
             Assert.Equal(new[] { "alice@corp.example.com\t" + ServiceId, "bob@corp.example.com\t" + ServiceId }, run.Contacts);
         }
+
+        [Fact]
+        public void TrialStopsAfterItsMaximum()
+        {
+            string list = ImportRun.WriteList(".txt", "a@x.example", "b@x.example", "c@x.example", "d@x.example");
+
+            ImportRun run = ImportRun.Start(list, SigninName, ServiceId);
+
+            Assert.Equal(new[] { "a@corp.example.com\t" + ServiceId, "b@corp.example.com\t" + ServiceId }, run.Contacts);
+            Assert.DoesNotContain("c@corp.example.com", run.Output);
+            Assert.EndsWith("contact added: b@corp.example.com\nYou have reached the maximum usage of this trial version\n", run.Output.Replace("\r", ""));
+        }
+
+        // The client's checks, before anything is read or added.
+
+        [Fact]
+        public void UsageIsPrintedForBothFormsWithoutTheClient()
+        {
+            foreach (string argument in new[] { "/?", "-?" })
+            {
+                ImportRun run = ImportRun.Start(argument, null, null);
+
+                Assert.Contains("Tool to import contact list", run.Output);
+                Assert.DoesNotContain("You must run this application", run.Output);
+            }
+        }
+
+        [Fact]
+        public void AbsentClientIsReportedAndNothingAdded()
+        {
+            ImportRun run = ImportRun.Start(ImportRun.WriteList(".txt", "a@x.example"), null, ServiceId);
+
+            Assert.Contains("You must run this application from the directory in which it was installed", run.Output);
+            Assert.Empty(run.Contacts);
+        }
+
+        [Fact]
+        public void SignedOutClientStartsSigninAndNothingAdded()
+        {
+            ImportRun run = ImportRun.Start(ImportRun.WriteList(".txt", "a@x.example"), "", ServiceId);
+
+            Assert.Contains("sign-in started", run.Error);
+            Assert.Contains("You must first logon to Communicator before you can import your contacts", run.Output);
+            Assert.Empty(run.Contacts);
+        }
+
+        // The guards of the import itself.
+
+        [Fact]
+        public void WithoutServiceIdNothingIsAdded()
+        {
+            ImportRun run = ImportRun.Start(ImportRun.WriteList(".txt", "a@x.example"), SigninName, null);
+
+            Assert.DoesNotContain("contact added", run.Output);
+            Assert.Empty(run.Contacts);
+        }
+
+        [Fact]
+        public void SigninNameWithoutDomainPrintsTheErrorAndNothingAdded()
+        {
+            ImportRun run = ImportRun.Start(ImportRun.WriteList(".txt", "a@x.example"), "someone", ServiceId);
+
+            Assert.Contains("Index was outside the bounds of the array.", run.Output);
+            Assert.Empty(run.Contacts);
+        }
+
+        [Fact]
+        public void WithoutArgumentTheProfileLookupFailsHere()
+        {
+            ImportRun run = ImportRun.Start(null, SigninName, ServiceId);
+
+            Assert.Contains("Unable to retrieve your Exchange IM URI.", run.Output);
+            Assert.Empty(run.Contacts);
+        }
     }
 }
