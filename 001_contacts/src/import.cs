@@ -28,8 +28,9 @@ namespace contacts
             Console.WriteLine();
             import thisInstance = new import();
 
-            // Only the first argument is used; with no argument, contacts are read from the
-            // Exchange IM profile instead of a file.
+            // Only the first argument is used: a file whose reader is picked by its extension,
+            // without regard to case (.ctt MSN, .blt AOL, .csv Yahoo, any other an Exchange IM
+            // list); with no argument, contacts are read from the Exchange IM profile instead.
             if (args.Length > 0)
             {
                 filename = args[0];
@@ -43,7 +44,16 @@ namespace contacts
             if (thisInstance.StartCommunicator() == false)
                 return;
 
-            thisInstance.ExchangeIM(filename);
+            if (filename == null)
+                thisInstance.ExchangeIM(filename);
+            else if (filename.EndsWith(".ctt", StringComparison.OrdinalIgnoreCase))
+                thisInstance.MSN(filename);
+            else if (filename.EndsWith(".blt", StringComparison.OrdinalIgnoreCase))
+                thisInstance.AOL(filename);
+            else if (filename.EndsWith(".csv", StringComparison.OrdinalIgnoreCase))
+                thisInstance.Yahoo(filename);
+            else
+                thisInstance.ExchangeIM(filename);
         }
 
         public bool StartCommunicator()
@@ -144,6 +154,31 @@ namespace contacts
 
         public void Yahoo(string filename)
         {
+            try
+            {
+                string filedata = null;
+                ArrayList ContactList = new ArrayList();
+                StreamReader reader = new StreamReader(filename);
+
+                // The first e-mail address on a line is its contact; the address can't take in the
+                // separators around it, and lines without one, such as the header, are skipped.
+                Regex matchContact = new Regex(@"(?<contact>[^@,""\s]+@([-\w]+\.)+[A-Za-z]{2,4})", RegexOptions.None);
+                while ((filedata = reader.ReadLine()) != null)
+                {
+                    Match matchedEvidence = matchContact.Match(filedata);
+                    if (matchedEvidence.Groups["contact"].Length > 0)
+                        ContactList.Add(matchedEvidence.Groups["contact"].Value);
+                }
+                reader.Close();
+
+                ContactList.TrimToSize();
+                if (ContactList.Count > 0)
+                    Import(ContactList);
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine(e.Message);
+            }
         }
 
         public void ExchangeIM(string filename)
@@ -302,6 +337,8 @@ namespace contacts
         public void Usage()
         {
             Console.WriteLine("Tool to import contact list to Microsoft Office Communicator");
+            Console.WriteLine("Usage: import [file]   file: .ctt MSN, .blt AOL, .csv Yahoo, any other an Exchange IM");
+            Console.WriteLine("                       list (one contact a line); no file: your Exchange IM profile");
         }
     }
 }

@@ -31,6 +31,63 @@ namespace contacts.Tests
             Assert.EndsWith("contact added: b@corp.example.com\nYou have reached the maximum usage of this trial version\n", run.Output.Replace("\r", ""));
         }
 
+        // The readers of the other list formats, picked by the file's extension.
+
+        [Fact]
+        public void MsnListAddsEachContactAsWritten()
+        {
+            string list = ImportRun.WriteList(".ctt", "<?xml version=\"1.0\"?>", "<messenger><service><contactlist>",
+                "<contact>alice@hotmail.example.com</contact>", "<contact>bob@msn.example.com</contact>",
+                "</contactlist></service></messenger>");
+
+            ImportRun run = ImportRun.Start(list, SigninName, ServiceId);
+
+            Assert.Equal(new[] { "alice@hotmail.example.com\t" + ServiceId, "bob@msn.example.com\t" + ServiceId }, run.Contacts);
+        }
+
+        [Fact]
+        public void MsnListWithDtdIsRefused()
+        {
+            string list = ImportRun.WriteList(".CTT", "<?xml version=\"1.0\"?>", "<!DOCTYPE messenger [ <!ENTITY who \"alice@example.com\"> ]>",
+                "<messenger><contact>&who;</contact></messenger>");
+
+            ImportRun run = ImportRun.Start(list, SigninName, ServiceId);
+
+            Assert.Contains("DTD", run.Output);
+            Assert.Empty(run.Contacts);
+        }
+
+        [Fact]
+        public void AolListAddsEachAddressOfItsListSection()
+        {
+            string list = ImportRun.WriteList(".blt", "Config {", " version 1", "}", "Buddy {", " list {",
+                "  Friends alice@example.com", "  Friends carol", "  Co-workers bob@example.org", " }", "}");
+
+            ImportRun run = ImportRun.Start(list, SigninName, ServiceId);
+
+            Assert.Equal(new[] { "alice@example.com\t" + ServiceId, "bob@example.org\t" + ServiceId }, run.Contacts);
+        }
+
+        [Fact]
+        public void AolListWithoutListSectionIsRefused()
+        {
+            ImportRun run = ImportRun.Start(ImportRun.WriteList(".blt", "  Friends alice@example.com"), SigninName, ServiceId);
+
+            Assert.Contains("Invalid AOL file format", run.Output);
+            Assert.Empty(run.Contacts);
+        }
+
+        [Fact]
+        public void YahooListAddsTheAddressOfEachContactLine()
+        {
+            string list = ImportRun.WriteList(".csv", "\"First\",\"Last\",\"Email\",\"Nickname\"",
+                "\"Alice\",\"Smith\",\"alice@example.com\",\"\"", "\"Bob\",\"Jones\",\"bob@example.org\",\"bobby\"");
+
+            ImportRun run = ImportRun.Start(list, SigninName, ServiceId);
+
+            Assert.Equal(new[] { "alice@example.com\t" + ServiceId, "bob@example.org\t" + ServiceId }, run.Contacts);
+        }
+
         // The client's checks, before anything is read or added.
 
         [Fact]
