@@ -128,6 +128,7 @@ namespace contacts
                 if (filedata == null)
                 {
                     Console.WriteLine("Invalid AOL file format");
+                    reader.Close();
                     return;
                 }
 

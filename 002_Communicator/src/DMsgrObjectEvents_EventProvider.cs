@@ -103,6 +103,10 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				// With no handler subscribed the list is null, and there is nothing to remove.
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				// This count is taken once, before any removal. It serves both as the loop bound
 				// and as the test for whether this is the last handler.
 				int
@@ -179,6 +183,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -233,6 +240,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -287,6 +297,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -341,6 +354,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -395,6 +411,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -449,6 +468,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -503,6 +525,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -557,6 +582,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -611,6 +639,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -665,6 +696,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -719,6 +753,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -773,6 +810,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -827,6 +867,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -881,6 +924,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -935,6 +981,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -989,6 +1038,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -1043,6 +1095,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -1097,6 +1152,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -1151,6 +1209,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -1205,6 +1266,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -1259,6 +1323,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -1313,6 +1380,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -1367,6 +1437,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -1421,6 +1494,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -1475,6 +1551,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -1529,6 +1608,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -1583,6 +1665,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -1637,6 +1722,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -1691,6 +1779,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -1745,6 +1836,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -1799,6 +1893,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -1853,6 +1950,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -1907,6 +2007,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -1961,6 +2064,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -2015,6 +2121,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -2069,6 +2178,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -2123,6 +2235,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -2177,6 +2292,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -2231,6 +2349,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -2285,6 +2406,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -2339,6 +2463,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -2393,6 +2520,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -2447,6 +2577,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -2501,6 +2634,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 
@@ -2555,6 +2691,9 @@ namespace Communicator
 		{
 			lock (this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
+
 				int
 					sink_count = m_aEventSinkHelpers.Count;
 

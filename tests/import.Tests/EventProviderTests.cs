@@ -113,6 +113,19 @@ namespace Communicator.Tests
         }
 
         [Fact]
+        public void RemovingBeforeAnyAddChangesNothing()
+        {
+            DMsgrObjectEvents_EventProvider provider = new DMsgrObjectEvents_EventProvider(client);
+            DMsgrObjectEvents_Event events = provider;
+
+            events.OnLogoff -= First;
+            provider.Dispose();
+
+            Assert.Equal(0, client.Finds);
+            Assert.Empty(client.Unadvised);
+        }
+
+        [Fact]
         public void SinkDropsAnEventWithoutDelegateAndLeavesItsRefArgument()
         {
             bool enableDefault = true;
