@@ -73,31 +73,30 @@ namespace Communicator
 		/// in the call. If another thread sets the field to null between those two reads, the call
 		/// throws NullReferenceException back into the COM caller.
 		/// </summary>
-		public void OnUserRealDeviceStatusChange(IMsgrUser a, RTC_PRESENCE_DEVICE_STATUS b)
+		public void OnUserRealDeviceStatusChange(IMsgrUser pUser, RTC_PRESENCE_DEVICE_STATUS enPrevStatus)
 		{
 			if (m_OnUserRealDeviceStatusChangeDelegate != null)
 			{
-				// The casts all convert a value to its own declared type, so they change nothing.
 				// Arguments reach the delegate unchanged and in the same order. The return that
 				// follows is the last statement in the method, so removing it would not change
 				// behaviour.
-				m_OnUserRealDeviceStatusChangeDelegate((IMsgrUser)a, (RTC_PRESENCE_DEVICE_STATUS)b);
+				m_OnUserRealDeviceStatusChangeDelegate(pUser, enPrevStatus);
 				return;
 			}
 		}
-		public void OnUserCalendarDataChange(IMsgrUser a)
+		public void OnUserCalendarDataChange(IMsgrUser pUser)
 		{
 			if (m_OnUserCalendarDataChangeDelegate != null)
 			{
-				m_OnUserCalendarDataChangeDelegate((IMsgrUser)a);
+				m_OnUserCalendarDataChangeDelegate(pUser);
 				return;
 			}
 		}
-		public void OnUserPresenceNoteChange(IMsgrUser a)
+		public void OnUserPresenceNoteChange(IMsgrUser pUser)
 		{
 			if (m_OnUserPresenceNoteChangeDelegate != null)
 			{
-				m_OnUserPresenceNoteChangeDelegate((IMsgrUser)a);
+				m_OnUserPresenceNoteChangeDelegate(pUser);
 				return;
 			}
 		}
@@ -105,11 +104,11 @@ namespace Communicator
 		/// The arguments go through in their original order, int, IMsgrUser, CONTACTTYPE, string. A
 		/// delegate signature that reorders them will not compile against this call.
 		/// </summary>
-		public void OnContactStoreInfoChanged(int a, IMsgrUser b, CONTACTTYPE c, string d)
+		public void OnContactStoreInfoChanged(int lStatusCode, IMsgrUser pBuddy, CONTACTTYPE enPrevContactStoreType, string bstrPrevContactStoreId)
 		{
 			if (m_OnContactStoreInfoChangedDelegate != null)
 			{
-				m_OnContactStoreInfoChangedDelegate((int)a, (IMsgrUser)b, (CONTACTTYPE)c, (string)d);
+				m_OnContactStoreInfoChangedDelegate(lStatusCode, pBuddy, enPrevContactStoreType, bstrPrevContactStoreId);
 				return;
 			}
 		}
@@ -121,35 +120,35 @@ namespace Communicator
 				return;
 			}
 		}
-		public void OnUserPresenceDBInfoChange(IMsgrUser a)
+		public void OnUserPresenceDBInfoChange(IMsgrUser pUser)
 		{
 			if (m_OnUserPresenceDBInfoChangeDelegate != null)
 			{
-				m_OnUserPresenceDBInfoChangeDelegate((IMsgrUser)a);
+				m_OnUserPresenceDBInfoChangeDelegate(pUser);
 				return;
 			}
 		}
-		public void OnNotificationReceived(string a, IMsgrService b)
+		public void OnNotificationReceived(string bstrNotification, IMsgrService pService)
 		{
 			if (m_OnNotificationReceivedDelegate != null)
 			{
-				m_OnNotificationReceivedDelegate((string)a, (IMsgrService)b);
+				m_OnNotificationReceivedDelegate(bstrNotification, pService);
 				return;
 			}
 		}
-		public void OnBuddyPropertyChangeResult(int a, IMsgrUser b, MUSERPROPERTY c, object d, IMsgrService e)
+		public void OnBuddyPropertyChangeResult(int hr, IMsgrUser pUser, MUSERPROPERTY ePropType, object vPropVal, IMsgrService pService)
 		{
 			if (m_OnBuddyPropertyChangeResultDelegate != null)
 			{
-				m_OnBuddyPropertyChangeResultDelegate((int)a, (IMsgrUser)b, (MUSERPROPERTY)c, (object)d, (IMsgrService)e);
+				m_OnBuddyPropertyChangeResultDelegate(hr, pUser, ePropType, vPropVal, pService);
 				return;
 			}
 		}
-		public void OnLocalPropertyChangeResult(int a, MUSERPROPERTY b, object c, IMsgrService d)
+		public void OnLocalPropertyChangeResult(int hr, MUSERPROPERTY ePropType, object vPropVal, IMsgrService pService)
 		{
 			if (m_OnLocalPropertyChangeResultDelegate != null)
 			{
-				m_OnLocalPropertyChangeResultDelegate((int)a, (MUSERPROPERTY)b, (object)c, (IMsgrService)d);
+				m_OnLocalPropertyChangeResultDelegate(hr, ePropType, vPropVal, pService);
 				return;
 			}
 		}
@@ -158,43 +157,43 @@ namespace Communicator
 		/// goes back to the COM caller. When no handler is set the flag is returned untouched. This
 		/// pattern applies to every ref parameter in this class.
 		/// </summary>
-		public void OnFileTransferStatusChange(IMsgrUser a, int b, int c, int d, ref bool e)
+		public void OnFileTransferStatusChange(IMsgrUser pUser, int lCookie, int lStatus, int hr, ref bool pfEnableDefault)
 		{
 			if (m_OnFileTransferStatusChangeDelegate != null)
 			{
-				m_OnFileTransferStatusChangeDelegate((IMsgrUser)a, (int)b, (int)c, (int)d, ref e);
+				m_OnFileTransferStatusChangeDelegate(pUser, lCookie, lStatus, hr, ref pfEnableDefault);
 				return;
 			}
 		}
-		public void OnFileTransferCancelled(IMsgrUser a, int b, int c, ref bool d)
+		public void OnFileTransferCancelled(IMsgrUser pUser, int lCookie, int hrReason, ref bool pfEnableDefault)
 		{
 			if (m_OnFileTransferCancelledDelegate != null)
 			{
-				m_OnFileTransferCancelledDelegate((IMsgrUser)a, (int)b, (int)c, ref d);
+				m_OnFileTransferCancelledDelegate(pUser, lCookie, hrReason, ref pfEnableDefault);
 				return;
 			}
 		}
-		public void OnFileTransferInviteCancelled(IMsgrUser a, int b, int c, ref bool d)
+		public void OnFileTransferInviteCancelled(IMsgrUser pUser, int lCookie, int hrReason, ref bool pfEnableDefault)
 		{
 			if (m_OnFileTransferInviteCancelledDelegate != null)
 			{
-				m_OnFileTransferInviteCancelledDelegate((IMsgrUser)a, (int)b, (int)c, ref d);
+				m_OnFileTransferInviteCancelledDelegate(pUser, lCookie, hrReason, ref pfEnableDefault);
 				return;
 			}
 		}
-		public void OnFileTransferInviteAccepted(IMsgrUser a, int b, ref bool c)
+		public void OnFileTransferInviteAccepted(IMsgrUser pUser, int lCookie, ref bool pfEnableDefault)
 		{
 			if (m_OnFileTransferInviteAcceptedDelegate != null)
 			{
-				m_OnFileTransferInviteAcceptedDelegate((IMsgrUser)a, (int)b, ref c);
+				m_OnFileTransferInviteAcceptedDelegate(pUser, lCookie, ref pfEnableDefault);
 				return;
 			}
 		}
-		public void OnFileTransferInviteReceived(IMsgrUser a, int b, string c, int d, ref bool e)
+		public void OnFileTransferInviteReceived(IMsgrUser pUser, int lCookie, string bstrFileName, int lFileSize, ref bool pfEnableDefault)
 		{
 			if (m_OnFileTransferInviteReceivedDelegate != null)
 			{
-				m_OnFileTransferInviteReceivedDelegate((IMsgrUser)a, (int)b, (string)c, (int)d, ref e);
+				m_OnFileTransferInviteReceivedDelegate(pUser, lCookie, bstrFileName, lFileSize, ref pfEnableDefault);
 				return;
 			}
 		}
@@ -206,11 +205,11 @@ namespace Communicator
 				return;
 			}
 		}
-		public void OnRequestURLPostResult(int a, int b, MURLTYPE c, string d)
+		public void OnRequestURLPostResult(int hr, int lCookie, MURLTYPE muType, string bstrURLPost)
 		{
 			if (m_OnRequestURLPostResultDelegate != null)
 			{
-				m_OnRequestURLPostResultDelegate((int)a, (int)b, (MURLTYPE)c, (string)d);
+				m_OnRequestURLPostResultDelegate(hr, lCookie, muType, bstrURLPost);
 				return;
 			}
 		}
@@ -218,11 +217,11 @@ namespace Communicator
 		/// The folder and count are forwarded unchanged. The ref flag works as in the file transfer
 		/// events: a handler can write to it, and with no handler it is returned as received.
 		/// </summary>
-		public void OnUnreadEmailChanged(MFOLDER a, int b, ref bool c)
+		public void OnUnreadEmailChanged(MFOLDER MFOLDER, int cUnreadEmail, ref bool pfEnableDefault)
 		{
 			if (m_OnUnreadEmailChangedDelegate != null)
 			{
-				m_OnUnreadEmailChangedDelegate((MFOLDER)a, (int)b, ref c);
+				m_OnUnreadEmailChangedDelegate(MFOLDER, cUnreadEmail, ref pfEnableDefault);
 				return;
 			}
 		}
@@ -234,19 +233,19 @@ namespace Communicator
 				return;
 			}
 		}
-		public void OnPrimaryServiceChanged(IMsgrService a)
+		public void OnPrimaryServiceChanged(IMsgrService pService)
 		{
 			if (m_OnPrimaryServiceChangedDelegate != null)
 			{
-				m_OnPrimaryServiceChangedDelegate((IMsgrService)a);
+				m_OnPrimaryServiceChangedDelegate(pService);
 				return;
 			}
 		}
-		public void OnInviteUser(IMsgrUser a, IMsgrIMSession b, int c)
+		public void OnInviteUser(IMsgrUser pIMsgrUser, IMsgrIMSession pIMSession, int hr)
 		{
 			if (m_OnInviteUserDelegate != null)
 			{
-				m_OnInviteUserDelegate((IMsgrUser)a, (IMsgrIMSession)b, (int)c);
+				m_OnInviteUserDelegate(pIMsgrUser, pIMSession, hr);
 				return;
 			}
 		}
@@ -255,59 +254,59 @@ namespace Communicator
 		/// still compiles, because they share a type, yet each handler would then read the wrong
 		/// flag. The final ref bool goes back to the COM caller.
 		/// </summary>
-		public void OnNewSessionRequest(string a, bool b, bool c, bool d, bool e, IMsgrUser f, IMsgrIMSession g, ref bool h)
+		public void OnNewSessionRequest(string bstrUserAgent, bool fCanDelayAccept, bool fInviteFromFederatedUser, bool fInviteForked, bool fInvitee, IMsgrUser pRequestUser, IMsgrIMSession pIMSession, ref bool pfEnableDefault)
 		{
 			if (m_OnNewSessionRequestDelegate != null)
 			{
-				m_OnNewSessionRequestDelegate((string)a, (bool)b, (bool)c, (bool)d, (bool)e, (IMsgrUser)f, (IMsgrIMSession)g, ref h);
+				m_OnNewSessionRequestDelegate(bstrUserAgent, fCanDelayAccept, fInviteFromFederatedUser, fInviteForked, fInvitee, pRequestUser, pIMSession, ref pfEnableDefault);
 				return;
 			}
 		}
-		public void OnUserDropped(int a, IMsgrUser b, IMsgrIMSession c)
+		public void OnUserDropped(int hr, IMsgrUser pIMsgrUser, IMsgrIMSession pIMSession)
 		{
 			if (m_OnUserDroppedDelegate != null)
 			{
-				m_OnUserDroppedDelegate((int)a, (IMsgrUser)b, (IMsgrIMSession)c);
+				m_OnUserDroppedDelegate(hr, pIMsgrUser, pIMSession);
 				return;
 			}
 		}
-		public void OnUserLeave(int a, IMsgrUser b, IMsgrIMSession c)
+		public void OnUserLeave(int hr, IMsgrUser pIMsgrUser, IMsgrIMSession pIMSession)
 		{
 			if (m_OnUserLeaveDelegate != null)
 			{
-				m_OnUserLeaveDelegate((int)a, (IMsgrUser)b, (IMsgrIMSession)c);
+				m_OnUserLeaveDelegate(hr, pIMsgrUser, pIMSession);
 				return;
 			}
 		}
-		public void OnUserJoin(IMsgrUser a, IMsgrIMSession b)
+		public void OnUserJoin(IMsgrUser pIMsgrUser, IMsgrIMSession pIMSession)
 		{
 			if (m_OnUserJoinDelegate != null)
 			{
-				m_OnUserJoinDelegate((IMsgrUser)a, (IMsgrIMSession)b);
+				m_OnUserJoinDelegate(pIMsgrUser, pIMSession);
 				return;
 			}
 		}
-		public void OnSessionStateChange(IMsgrIMSession a, SSTATE b)
+		public void OnSessionStateChange(IMsgrIMSession pIMSession, SSTATE sPrevState)
 		{
 			if (m_OnSessionStateChangeDelegate != null)
 			{
-				m_OnSessionStateChangeDelegate((IMsgrIMSession)a, (SSTATE)b);
+				m_OnSessionStateChangeDelegate(pIMSession, sPrevState);
 				return;
 			}
 		}
-		public void OnRequestURLResult(int a, int b, MURLTYPE c, string d)
+		public void OnRequestURLResult(int hr, int lCookie, MURLTYPE muType, string bstrURL)
 		{
 			if (m_OnRequestURLResultDelegate != null)
 			{
-				m_OnRequestURLResultDelegate((int)a, (int)b, (MURLTYPE)c, (string)d);
+				m_OnRequestURLResultDelegate(hr, lCookie, muType, bstrURL);
 				return;
 			}
 		}
-		public void OnInviteMailResult(int a, int b)
+		public void OnInviteMailResult(int hr, int lCookie)
 		{
 			if (m_OnInviteMailResultDelegate != null)
 			{
-				m_OnInviteMailResultDelegate((int)a, (int)b);
+				m_OnInviteMailResultDelegate(hr, lCookie);
 				return;
 			}
 		}
@@ -315,43 +314,43 @@ namespace Communicator
 		/// Four ints and six strings are forwarded strictly by position. A delegate that reorders
 		/// parameters of the same type still compiles but gives the handler the wrong values.
 		/// </summary>
-		public void OnFindResult(int a, int b, int c, int d, string e, string f, string g, string h, string i, string j)
+		public void OnFindResult(int hr, int lCookie, int lFindIndex, int lTotalResults, string bstrEmailAddress, string bstrFirstName, string bstrLastName, string bstrCity, string bstrState, string bstrCountry)
 		{
 			if (m_OnFindResultDelegate != null)
 			{
-				m_OnFindResultDelegate((int)a, (int)b, (int)c, (int)d, (string)e, (string)f, (string)g, (string)h, (string)i, (string)j);
+				m_OnFindResultDelegate(hr, lCookie, lFindIndex, lTotalResults, bstrEmailAddress, bstrFirstName, bstrLastName, bstrCity, bstrState, bstrCountry);
 				return;
 			}
 		}
-		public void OnNewerClientAvailable(string a, string b, int c)
+		public void OnNewerClientAvailable(string bstrDownloadUrl, string bstrFallbackUrl, int lUpdateFlags)
 		{
 			if (m_OnNewerClientAvailableDelegate != null)
 			{
-				m_OnNewerClientAvailableDelegate((string)a, (string)b, (int)c);
+				m_OnNewerClientAvailableDelegate(bstrDownloadUrl, bstrFallbackUrl, lUpdateFlags);
 				return;
 			}
 		}
-		public void OnSendResult(int a, int b)
+		public void OnSendResult(int hr, int lCookie)
 		{
 			if (m_OnSendResultDelegate != null)
 			{
-				m_OnSendResultDelegate((int)a, (int)b);
+				m_OnSendResultDelegate(hr, lCookie);
 				return;
 			}
 		}
-		public void OnAppInviteCancelled(IMsgrUser a, int b, int c, ref bool d)
+		public void OnAppInviteCancelled(IMsgrUser pUser, int lCookie, int hrReason, ref bool pfEnableDefault)
 		{
 			if (m_OnAppInviteCancelledDelegate != null)
 			{
-				m_OnAppInviteCancelledDelegate((IMsgrUser)a, (int)b, (int)c, ref d);
+				m_OnAppInviteCancelledDelegate(pUser, lCookie, hrReason, ref pfEnableDefault);
 				return;
 			}
 		}
-		public void OnAppInviteAccepted(IMsgrUser a, int b, string c, int d, ref bool e)
+		public void OnAppInviteAccepted(IMsgrUser pUser, int lCookie, string bstrIPAddress, int lInviteType, ref bool pfEnableDefault)
 		{
 			if (m_OnAppInviteAcceptedDelegate != null)
 			{
-				m_OnAppInviteAcceptedDelegate((IMsgrUser)a, (int)b, (string)c, (int)d, ref e);
+				m_OnAppInviteAcceptedDelegate(pUser, lCookie, bstrIPAddress, lInviteType, ref pfEnableDefault);
 				return;
 			}
 		}
@@ -359,35 +358,35 @@ namespace Communicator
 		/// The three strings and two ints keep their positions. The ref flag is written back to the
 		/// caller exactly as the handler leaves it.
 		/// </summary>
-		public void OnAppInviteReceived(IMsgrUser a, int b, string c, string d, string e, int f, ref bool g)
+		public void OnAppInviteReceived(IMsgrUser pUser, int lCookie, string bstrAppGUID, string bstrAppName, string bstrAppURL, int lInviteType, ref bool pfEnableDefault)
 		{
 			if (m_OnAppInviteReceivedDelegate != null)
 			{
-				m_OnAppInviteReceivedDelegate((IMsgrUser)a, (int)b, (string)c, (string)d, (string)e, (int)f, ref g);
+				m_OnAppInviteReceivedDelegate(pUser, lCookie, bstrAppGUID, bstrAppName, bstrAppURL, lInviteType, ref pfEnableDefault);
 				return;
 			}
 		}
-		public void OnLocalStateChangeResult(int a, MSTATE b, IMsgrService c)
+		public void OnLocalStateChangeResult(int hr, MSTATE mLocalState, IMsgrService pService)
 		{
 			if (m_OnLocalStateChangeResultDelegate != null)
 			{
-				m_OnLocalStateChangeResultDelegate((int)a, (MSTATE)b, (IMsgrService)c);
+				m_OnLocalStateChangeResultDelegate(hr, mLocalState, pService);
 				return;
 			}
 		}
-		public void OnLocalFriendlyNameChangeResult(int a, IMsgrService b, string c)
+		public void OnLocalFriendlyNameChangeResult(int hr, IMsgrService pService, string bstrPrevFriendlyName)
 		{
 			if (m_OnLocalFriendlyNameChangeResultDelegate != null)
 			{
-				m_OnLocalFriendlyNameChangeResultDelegate((int)a, (IMsgrService)b, (string)c);
+				m_OnLocalFriendlyNameChangeResultDelegate(hr, pService, bstrPrevFriendlyName);
 				return;
 			}
 		}
-		public void OnSPMessageReceived(string a, string b, IMsgrService c)
+		public void OnSPMessageReceived(string bstrMsgHeader, string bstrMsgText, IMsgrService pService)
 		{
 			if (m_OnSPMessageReceivedDelegate != null)
 			{
-				m_OnSPMessageReceivedDelegate((string)a, (string)b, (IMsgrService)c);
+				m_OnSPMessageReceivedDelegate(bstrMsgHeader, bstrMsgText, pService);
 				return;
 			}
 		}
@@ -395,11 +394,11 @@ namespace Communicator
 		/// Both strings are forwarded by position, so a handler that swaps them reads the wrong
 		/// text. Whatever the handler leaves in the ref flag goes back to the caller.
 		/// </summary>
-		public void OnTextReceived(IMsgrIMSession a, IMsgrUser b, string c, string d, ref bool e)
+		public void OnTextReceived(IMsgrIMSession pIMSession, IMsgrUser pSourceUser, string bstrMsgHeader, string bstrMsgText, ref bool pfEnableDefault)
 		{
 			if (m_OnTextReceivedDelegate != null)
 			{
-				m_OnTextReceivedDelegate((IMsgrIMSession)a, (IMsgrUser)b, (string)c, (string)d, ref e);
+				m_OnTextReceivedDelegate(pIMSession, pSourceUser, bstrMsgHeader, bstrMsgText, ref pfEnableDefault);
 				return;
 			}
 		}
@@ -407,59 +406,59 @@ namespace Communicator
 		/// The new state arrives as MSTATE. The ref flag passes straight through, so a handler's
 		/// write reaches the client.
 		/// </summary>
-		public void OnUserStateChanged(IMsgrUser a, MSTATE b, ref bool c)
+		public void OnUserStateChanged(IMsgrUser pUser, MSTATE mPrevState, ref bool pfEnableDefault)
 		{
 			if (m_OnUserStateChangedDelegate != null)
 			{
-				m_OnUserStateChangedDelegate((IMsgrUser)a, (MSTATE)b, ref c);
+				m_OnUserStateChangedDelegate(pUser, mPrevState, ref pfEnableDefault);
 				return;
 			}
 		}
-		public void OnUserFriendlyNameChangeResult(int a, IMsgrUser b, string c)
+		public void OnUserFriendlyNameChangeResult(int hr, IMsgrUser pUser, string bstrPrevFriendlyName)
 		{
 			if (m_OnUserFriendlyNameChangeResultDelegate != null)
 			{
-				m_OnUserFriendlyNameChangeResultDelegate((int)a, (IMsgrUser)b, (string)c);
+				m_OnUserFriendlyNameChangeResultDelegate(hr, pUser, bstrPrevFriendlyName);
 				return;
 			}
 		}
-		public void OnPromptChangeResult(int a, MPROMPT b, IMsgrService c)
+		public void OnPromptChangeResult(int hr, MPROMPT mpSetting, IMsgrService pService)
 		{
 			if (m_OnPromptChangeResultDelegate != null)
 			{
-				m_OnPromptChangeResultDelegate((int)a, (MPROMPT)b, (IMsgrService)c);
+				m_OnPromptChangeResultDelegate(hr, mpSetting, pService);
 				return;
 			}
 		}
-		public void OnMessagePrivacyChangeResult(int a, MMSGPRIVACY b, IMsgrService c)
+		public void OnMessagePrivacyChangeResult(int hr, MMSGPRIVACY mmpSetting, IMsgrService pService)
 		{
 			if (m_OnMessagePrivacyChangeResultDelegate != null)
 			{
-				m_OnMessagePrivacyChangeResultDelegate((int)a, (MMSGPRIVACY)b, (IMsgrService)c);
+				m_OnMessagePrivacyChangeResultDelegate(hr, mmpSetting, pService);
 				return;
 			}
 		}
-		public void OnListRemoveResult(int a, MLIST b, IMsgrUser c)
+		public void OnListRemoveResult(int hr, MLIST MLIST, IMsgrUser pUser)
 		{
 			if (m_OnListRemoveResultDelegate != null)
 			{
-				m_OnListRemoveResultDelegate((int)a, (MLIST)b, (IMsgrUser)c);
+				m_OnListRemoveResultDelegate(hr, MLIST, pUser);
 				return;
 			}
 		}
-		public void OnListAddResult(int a, MLIST b, IMsgrUser c)
+		public void OnListAddResult(int hr, MLIST MLIST, IMsgrUser pUser)
 		{
 			if (m_OnListAddResultDelegate != null)
 			{
-				m_OnListAddResultDelegate((int)a, (MLIST)b, (IMsgrUser)c);
+				m_OnListAddResultDelegate(hr, MLIST, pUser);
 				return;
 			}
 		}
-		public void OnServiceLogoff(int a, IMsgrService b)
+		public void OnServiceLogoff(int hr, IMsgrService pService)
 		{
 			if (m_OnServiceLogoffDelegate != null)
 			{
-				m_OnServiceLogoffDelegate((int)a, (IMsgrService)b);
+				m_OnServiceLogoffDelegate(hr, pService);
 				return;
 			}
 		}
@@ -471,11 +470,11 @@ namespace Communicator
 				return;
 			}
 		}
-		public void OnLogonResult(int a, IMsgrService b)
+		public void OnLogonResult(int hr, IMsgrService pService)
 		{
 			if (m_OnLogonResultDelegate != null)
 			{
-				m_OnLogonResultDelegate((int)a, (IMsgrService)b);
+				m_OnLogonResultDelegate(hr, pService);
 				return;
 			}
 		}
