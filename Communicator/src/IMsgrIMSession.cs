@@ -8,7 +8,7 @@ namespace Communicator {
     /// </summary>
     [ComImport()]
     [GuidAttribute("82E11592-20F5-11D2-91AD-0000F81FEFC9")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IMsgrIMSession {
         
         /// <summary>
@@ -141,7 +141,7 @@ namespace Communicator {
     /// </summary>
     [ComImport()]
     [GuidAttribute("6FD143E6-20A5-11D2-91AD-0000F81FEFC9")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [System.Reflection.DefaultMemberAttribute("Item")]
     public interface IMsgrIMSessions : System.Collections.IEnumerable {
         
@@ -167,7 +167,7 @@ namespace Communicator {
         /// IEnumVARIANT handling.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshal" +
             "er, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7" +

@@ -8,7 +8,7 @@ namespace Communicator {
     /// </summary>
     [ComImport()]
     [GuidAttribute("218CB451-20B6-11D2-8E17-0000F803A446")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IMsgrObject {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

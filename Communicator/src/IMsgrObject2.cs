@@ -10,7 +10,7 @@ namespace Communicator {
 
     [System.Runtime.InteropServices.GuidAttribute("218CB455-20B6-11D2-8E17-0000F803A446")]
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 
     public interface IMsgrObject2 : Communicator.IMsgrObject {
 
