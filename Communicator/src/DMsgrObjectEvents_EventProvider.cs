@@ -49,7 +49,7 @@ namespace Communicator
 				ref iid_tmp,
 				out pCP);
 
-			m_ConnectionPoint = (UCOMIConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 
 			// Each Init starts an empty list, so no helper from an earlier connection survives a
 			// release and re-initialisation.

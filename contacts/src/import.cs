@@ -135,11 +135,11 @@ namespace contacts
                 Regex matchContact = new Regex(@"(?<group>[-\w]+)\s+(?<contact>[^@]+@([-\w]+\.)+[A-Za-z]{2,4})", RegexOptions.None);
                 while ((filedata = reader.ReadLine()) != null)
                 {
-                    Match matchedEvidence = matchContact.Match(filedata);
+                    Match matchedContact = matchContact.Match(filedata);
                     // The group length is zero when a line does not match, so lines without an
                     // address are skipped.
-                    if (matchedEvidence.Groups["contact"].Length > 0)
-                        ContactList.Add(matchedEvidence.Groups["contact"].Value);
+                    if (matchedContact.Groups["contact"].Length > 0)
+                        ContactList.Add(matchedContact.Groups["contact"].Value);
                 }
                 reader.Close();
 
@@ -166,9 +166,9 @@ namespace contacts
                 Regex matchContact = new Regex(@"(?<contact>[^@,""\s]+@([-\w]+\.)+[A-Za-z]{2,4})", RegexOptions.None);
                 while ((filedata = reader.ReadLine()) != null)
                 {
-                    Match matchedEvidence = matchContact.Match(filedata);
-                    if (matchedEvidence.Groups["contact"].Length > 0)
-                        ContactList.Add(matchedEvidence.Groups["contact"].Value);
+                    Match matchedContact = matchContact.Match(filedata);
+                    if (matchedContact.Groups["contact"].Length > 0)
+                        ContactList.Add(matchedContact.Groups["contact"].Value);
                 }
                 reader.Close();
 
@@ -250,8 +250,6 @@ namespace contacts
         {
             try
             {
-                string strURI;
-
                 DirectoryEntry rootDSE = new DirectoryEntry("LDAP://RootDSE");
                 string strRootDomain = "LDAP://" + rootDSE.Properties["rootDomainNamingContext"].Value.ToString();
                 DirectoryEntry root = new DirectoryEntry(strRootDomain);
@@ -265,8 +263,7 @@ namespace contacts
                                                     root, "(&(objectCategory=person)(sAMAccountName=" + EscapeLdapFilterValue(usernameparts[1]) + "))");
 
                 DirectoryEntry result = new DirectoryEntry("GC://" + searcher.FindOne().Path.Substring(7));
-                strURI = result.Properties["msExchIMMetaPhysicalURL"].Value.ToString();
-                return strURI;
+                return result.Properties["msExchIMMetaPhysicalURL"].Value.ToString();
             }
             catch (Exception)
             {
@@ -320,7 +317,7 @@ namespace contacts
             int iTrialMax = 2;
             foreach (string strContact in ContactList)
             {
-                MessengerPrivate.AddContact(strContact, (object)strServiceId);
+                MessengerPrivate.AddContact(strContact, strServiceId);
                 Console.WriteLine("contact added: " + strContact);
 
                 // check trial limit
