@@ -145,7 +145,7 @@ namespace CommunicatorPrivate
         /// VARIANT is accepted.
         /// </summary>
         [DispId(0x561), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void AddContact([In, MarshalAs(UnmanagedType.BStr)] string bstrSiginName, [In, MarshalAs(UnmanagedType.Struct)] object vService);
+        public virtual extern void AddContact([In, MarshalAs(UnmanagedType.BStr)] string bstrSigninName, [In, MarshalAs(UnmanagedType.Struct)] object vService);
     }
 
     /// <summary>
@@ -179,7 +179,7 @@ namespace CommunicatorPrivate
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x560)]
         public virtual extern void EnableAlertEvents([In, Out] ref Array ppsaSiteIds);
         [DispId(0x561), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void AddContact([In, MarshalAs(UnmanagedType.BStr)] string bstrSiginName, [In, MarshalAs(UnmanagedType.Struct)] object vService);
+        public virtual extern void AddContact([In, MarshalAs(UnmanagedType.BStr)] string bstrSigninName, [In, MarshalAs(UnmanagedType.Struct)] object vService);
     }
 
     /// <summary>
@@ -195,7 +195,7 @@ namespace CommunicatorPrivate
         void EnableAlertEvents([In, Out] ref Array ppsaSiteIds);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x561)]
-        void AddContact([In, MarshalAs(UnmanagedType.BStr)] string bstrSiginName, [In, MarshalAs(UnmanagedType.Struct)] object vService);
+        void AddContact([In, MarshalAs(UnmanagedType.BStr)] string bstrSigninName, [In, MarshalAs(UnmanagedType.Struct)] object vService);
     }
 
     /// <summary>
